@@ -203,6 +203,22 @@ namespace CERTENROLLLib {
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60020007)]
         public virtual extern CX509PublicKey ExportPublicKey();
+        [DispId(0x60020008)]
+        public virtual extern string ContainerName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x6002000a)]
+        public virtual extern int Length { get; [param: In] set; }
+        [DispId(0x6002000c)]
+        public virtual extern X509KeySpec KeySpec { get; [param: In] set; }
+        [DispId(0x6002000e)]
+        public virtual extern X509PrivateKeyUsageFlags KeyUsage { get; [param: In] set; }
+        [DispId(0x60020010)]
+        public virtual extern string ProviderName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(0x60020012)]
+        public virtual extern bool MachineContext { get; [param: In] set; }
+        [DispId(0x60020014)]
+        public virtual extern X509PrivateKeyExportFlags ExportPolicy { get; [param: In] set; }
+        [DispId(0x60020016)]
+        public virtual extern CCspInformations CspInformations { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("884E2051-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType((short)2)]

@@ -2,10 +2,9 @@ using System;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using Microsoft.Vbe.Interop;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using Color = MigraDoc.DocumentObjectModel.Color;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using Color = MigraDocCore.DocumentObjectModel.Color;
 
 namespace ReqestGen
 {
@@ -47,8 +46,8 @@ namespace ReqestGen
             Section section = document.AddSection();
 
             // Set up page layout.
-            section.PageSetup.PageFormat = MigraDoc.DocumentObjectModel.PageFormat.A4;
-            section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Portrait;
+            section.PageSetup.PageFormat = MigraDocCore.DocumentObjectModel.PageFormat.A4;
+            section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Portrait;
             section.PageSetup.LeftMargin = Unit.FromMillimeter(20);
             section.PageSetup.TopMargin = Unit.FromMillimeter(20);
             section.PageSetup.RightMargin = Unit.FromMillimeter(15);
@@ -72,7 +71,7 @@ namespace ReqestGen
             paragraph.AddFormattedText("Согласие \r\n" +
                                         " на обработку персональных данных \r\n", TextFormat.Bold);
             #region [Поля таблицы]
-            MigraDoc.DocumentObjectModel.Tables.Table table_1 = new Table();
+            MigraDocCore.DocumentObjectModel.Tables.Table table_1 = new Table();
 
             table_1.Borders.Width = 0.3;
 
@@ -213,7 +212,7 @@ namespace ReqestGen
             Style style = document.Styles["Normal"];
             style.Font.Size = 10;
             style.Font.Name = "Times New Roman";
-            TextMeasurement tm = new TextMeasurement(document.Styles["Normal"].Font.Clone());
+            TextMeasurement tm = new TextMeasurement(PdfSharpCore.Drawing.XGraphics.CreateMeasureContext(new PdfSharpCore.Drawing.XSize(2000, 2000), PdfSharpCore.Drawing.XGraphicsUnit.Point, PdfSharpCore.Drawing.XPageDirection.Downwards), document.Styles["Normal"].Font.Clone());
             row.Format.Alignment = ParagraphAlignment.Left;
             row.BottomPadding = 0;
             row.Format.SpaceAfter = 0;
@@ -326,7 +325,7 @@ namespace ReqestGen
         #region [AutoFitText]
 
         // Break words that are too wide for the cell.
-        private string AutoFitText(MigraDoc.DocumentObjectModel.Tables.Cell Cells, string text, TextMeasurement tm)
+        private string AutoFitText(MigraDocCore.DocumentObjectModel.Tables.Cell Cells, string text, TextMeasurement tm)
         {
             // Usable width of the cell
             Unit cellwidth = Cells.Column.Width - Cells.Table.Borders.Width - Cells.Borders.Width - 8;
@@ -361,8 +360,8 @@ namespace ReqestGen
         static private bool TooWide(string word, Unit width, TextMeasurement tm)
         {
             // Measuring in points keeps the comparison in the same unit as width.Point.
-            SizeF size = tm.MeasureString(word, UnitType.Point);
-            float pointWidth = size.Width;
+            PdfSharpCore.Drawing.XSize size = tm.MeasureString(word, UnitType.Point);
+            double pointWidth = size.Width;
             return pointWidth > width.Point;
         }
 

@@ -3,10 +3,9 @@ using System.Text;
 using System.Windows.Forms;
 
 using System.Drawing.Text;
-using MigraDoc.Rendering;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using Microsoft.Vbe.Interop;
+using MigraDocCore.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
 using System.Resources;
 using System.Xml;
 
@@ -63,7 +62,7 @@ namespace ReqestGen
             // Each section owns its page setup, so these settings apply only to the section
             // created above.
             section.PageSetup.PageFormat = PageFormat.A4;
-            section.PageSetup.Orientation = MigraDoc.DocumentObjectModel.Orientation.Portrait;
+            section.PageSetup.Orientation = MigraDocCore.DocumentObjectModel.Orientation.Portrait;
 
             // Set the margin on the left to 2 centimeter.
             section.PageSetup.LeftMargin = Unit.FromMillimeter(20);
@@ -104,7 +103,7 @@ namespace ReqestGen
             // Every table below has columns summing to 494 pt, so all blocks share the same left
             // and right edges. For example 40 + 454, 160 + 334, 247 + 247, and 180 + 10 + 100 + 10
             // + 194.
-            Table table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            Table table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.3;
             table.Rows.LeftIndent = 0;       
             table.AddColumn(494);
@@ -133,7 +132,7 @@ namespace ReqestGen
             // The table is appended to the last section, which is the one created above because no
             // other section is added.
             document.LastSection.Add(table);
-            table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.3;
             table.Rows.LeftIndent = 0;
 
@@ -184,7 +183,7 @@ namespace ReqestGen
 
             document.LastSection.Add(table);
 
-            table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.3;
             table.Rows.LeftIndent = 0;       
             table.AddColumn(494);
@@ -208,7 +207,7 @@ namespace ReqestGen
             document.LastSection.Add(table);
             
 
-            table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.3;
             table.Rows.LeftIndent = 0;
 
@@ -256,7 +255,7 @@ namespace ReqestGen
 
             paragraph.AddFormattedText(strText, TextFormat.NotBold);
 
-            Table table1 = new MigraDoc.DocumentObjectModel.Tables.Table();
+            Table table1 = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table1.Borders.Width = 0.3;
             table1.Rows.LeftIndent = 0;
 
@@ -443,7 +442,7 @@ namespace ReqestGen
             paragraph = section.AddParagraph();
             // The bottom border of the code-word paragraph works as the line under the typed
             // phrase.
-            MigraDoc.DocumentObjectModel.Border border = new MigraDoc.DocumentObjectModel.Border();
+            MigraDocCore.DocumentObjectModel.Border border = new MigraDocCore.DocumentObjectModel.Border();
             border.Width = "1pt";
             border.Color = Colors.Black;
 
@@ -460,7 +459,7 @@ namespace ReqestGen
             
             // The five columns are label, gap, signature, gap and name. The 10-pt gap columns
             // separate the underlines of neighbouring cells.
-            table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.3;
             table.Rows.LeftIndent = 0;
             table.AddColumn(180);
@@ -516,7 +515,7 @@ namespace ReqestGen
             document.LastSection.Add(table);
 
 
-            table = new MigraDoc.DocumentObjectModel.Tables.Table();
+            table = new MigraDocCore.DocumentObjectModel.Tables.Table();
             table.Borders.Width = 0.3;
             table.Rows.LeftIndent = 0;
             table.AddColumn(180);

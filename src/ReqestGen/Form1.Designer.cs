@@ -381,7 +381,7 @@ namespace ReqestGen
                 }
             }
 
-            var doc = new MigraDoc.DocumentObjectModel.Document();
+            var doc = new MigraDocCore.DocumentObjectModel.Document();
             if (comboBoxSubuect.Text == "Сотрудники ФГБУ ФКП Росреестра и его филиалов")
             {
                 doc = Zayv_Render(doc);
@@ -392,7 +392,7 @@ namespace ReqestGen
                 doc = Zayv_Render(doc);
                 doc = Soglasie_Render(doc);
             }
-            var renderer = new MigraDoc.Rendering.PdfDocumentRenderer(true, PdfSharp.Pdf.PdfFontEmbedding.Always);
+            var renderer = new MigraDocCore.Rendering.PdfDocumentRenderer(true);
             renderer.Document = doc;
             renderer.RenderDocument();
             renderer.PdfDocument.Save(System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + fio + fio2 + ".pdf");
