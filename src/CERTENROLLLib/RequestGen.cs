@@ -204,21 +204,21 @@ namespace CERTENROLLLib {
         [DispId(0x60020007)]
         public virtual extern CX509PublicKey ExportPublicKey();
         [DispId(0x60020008)]
-        public virtual extern string ContainerName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        public virtual extern string ContainerName { [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x6002000a)]
-        public virtual extern int Length { get; [param: In] set; }
+        public virtual extern int Length { [param: In] set; }
         [DispId(0x6002000c)]
-        public virtual extern X509KeySpec KeySpec { get; [param: In] set; }
+        public virtual extern X509KeySpec KeySpec { [param: In] set; }
         [DispId(0x6002000e)]
-        public virtual extern X509PrivateKeyUsageFlags KeyUsage { get; [param: In] set; }
+        public virtual extern X509PrivateKeyUsageFlags KeyUsage { [param: In] set; }
         [DispId(0x60020010)]
-        public virtual extern string ProviderName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        public virtual extern string ProviderName { [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x60020012)]
-        public virtual extern bool MachineContext { get; [param: In] set; }
+        public virtual extern bool MachineContext { [param: In] set; }
         [DispId(0x60020014)]
-        public virtual extern X509PrivateKeyExportFlags ExportPolicy { get; [param: In] set; }
+        public virtual extern X509PrivateKeyExportFlags ExportPolicy { [param: In] set; }
         [DispId(0x60020016)]
-        public virtual extern CCspInformations CspInformations { [return: MarshalAs(UnmanagedType.Interface)] get; [param: In, MarshalAs(UnmanagedType.Interface)] set; }
+        public virtual extern CCspInformations CspInformations { [param: In, MarshalAs(UnmanagedType.Interface)] set; }
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("884E2051-217D-11DA-B2A4-000E7BBB2B09"), TypeLibType((short)2)]
