@@ -1596,7 +1596,10 @@ namespace ReqestGen
             renderer.PdfDocument.Save(System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + fio + fio2 + ".pdf");
             if (show)
             {
-                System.Diagnostics.Process.Start(System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + fio + fio2 + ".pdf");
+                // Mono не открывает документ по одному пути к файлу: там программу просмотра запускает xdg-open.
+                if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("xdg-open", "\"" + System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + fio + fio2 + ".pdf\"");
+                else
+                    System.Diagnostics.Process.Start(System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + fio + fio2 + ".pdf");
             }
         }
 
