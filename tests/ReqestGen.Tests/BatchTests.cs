@@ -20,7 +20,7 @@ namespace ReqestGen.Tests
                 if (!process.WaitForExit(180000))
                 {
                     process.Kill();
-                    Assert.True(false, "requestgen.exe did not end (a message box?)");
+                    Assert.Fail("requestgen.exe did not end (a message box?)");
                 }
                 Assert.True(process.ExitCode == 0, process.StandardError.ReadToEnd());
             }
