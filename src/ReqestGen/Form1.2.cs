@@ -340,16 +340,18 @@ namespace ReqestGen
             {
                 StringBuilder fittedOutput = new StringBuilder(text);
 
-                // Replace works on the whole builder and swaps every occurrence of the word,
-                // including occurrences inside longer words. The spaces and hyphens survive
-                // because only the word text is substituted in the original string.
+                // Each word is replaced at its own position only; pos moves past the fitted word
+                // and the one delimiter after it. The spaces and hyphens survive because only the
+                // word text is substituted in the original string.
+                int pos = 0;
                 foreach (string word in words)
                 {
                     string fittedWord = MakeFit(word, cellwidth, tm);
                     // Consecutive delimiters produce empty words. StringBuilder.Replace throws
                     // ArgumentException on an empty search string, so these are skipped.
                     if (word.Length != 0)
-                        fittedOutput.Replace(word, fittedWord);
+                        fittedOutput.Replace(word, fittedWord, pos, word.Length);
+                    pos += fittedWord.Length + 1;
                 }
 
                 return fittedOutput.ToString();

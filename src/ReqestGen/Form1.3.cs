@@ -40,9 +40,8 @@ namespace ReqestGen
 
             // Builds the director's name without the surname, both in full and as initials. For
             // "Петров Пётр Петрович", second_name_now is "Пётр Петрович " and
-            // second_name_pervie_now is "П.П.". An empty word from a double or trailing space
-            // makes words[i][0] throw IndexOutOfRangeException.
-            words = textBoxFIO_Dir_I.Text.Split(' ');
+            // second_name_pervie_now is "П.П.". Empty words from repeated spaces are dropped.
+            words = textBoxFIO_Dir_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             string second_name_now = "";
             string second_name_pervie_now = "";
            
@@ -157,11 +156,9 @@ namespace ReqestGen
             // This guard is needed because Text[0] on an empty field would throw.
             if (textBoxPostDir_V.Text != "")
             {
-                // Lower-cases the first letter so the position reads in mid-sentence after "в
-                // лице". Replace changes every occurrence of that character, not only the first.
-                // For example "Директор Департамента" becomes "директор департамента", and any
-                // other "Д" in the text also becomes "д".
-                row[1].AddParagraph(textBoxPostDir_V.Text.Replace(textBoxPostDir_V.Text[0], Char.ToLower(textBoxPostDir_V.Text[0])));
+                // Lower-cases the first letter only, so the position reads in mid-sentence after
+                // "в лице": "Директора Департамента" becomes "директора Департамента".
+                row[1].AddParagraph(Char.ToLower(textBoxPostDir_V.Text[0]) + textBoxPostDir_V.Text.Substring(1));
             }
 
             row = table.AddRow();
@@ -850,8 +847,8 @@ namespace ReqestGen
         private void textBoxFIO_I_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            // A new ToolTip is created on every key press and is never disposed.
-            ToolTip toolTip1 = new ToolTip();
+            // The form's own ToolTip shows the hint, so none is created per key press.
+            ToolTip toolTip1 = this.toolTip1;
             // 1040 to 1103 is U+0410 to U+044F, the Cyrillic "А" to "я" without Ё and ё. Ё (1025)
             // and ё (1105) are allowed separately. Also allowed are Backspace (8), № (8470),
             // hyphen, space, and char 1 (Ctrl+A). Setting Handled drops the key and shows the
@@ -879,7 +876,7 @@ namespace ReqestGen
         private void textBoxPost_I_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = this.toolTip1;
           
             if ((number < 1040 || number > 1103))
             {
@@ -905,7 +902,7 @@ namespace ReqestGen
         private void textBoxOU_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = this.toolTip1;
             if ((number < 1040 || number > 1103))
             {
                 // Beyond Cyrillic, this also allows digits 0 to 9 (codes 48 to 57), comma, period

@@ -8,7 +8,7 @@ namespace ReqestGen
         private void textBoxPostDir_I_KeyPress(object sender, KeyPressEventArgs e)
         {
             Char c = e.KeyChar;
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = this.toolTip1;
             // Codes 1040 to 1103 are the basic Cyrillic block from 'А' to 'я'. That block leaves
             // out 'Ё' and 'ё', so those two are allowed separately in the switch below.
             if ((c >= 1040) && (c <= 1103))
@@ -54,7 +54,7 @@ namespace ReqestGen
         private void textBoxPostDir_V_KeyPress(object sender, KeyPressEventArgs e)
         {
             Char c = e.KeyChar;
-            ToolTip toolTip1 = new ToolTip();
+            ToolTip toolTip1 = this.toolTip1;
             if ((c >= 1040) && (c <= 1103))
             {
             }

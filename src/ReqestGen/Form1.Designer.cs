@@ -1259,7 +1259,7 @@ namespace ReqestGen
             String all = "";
             string[] delimiterChars = { System.Environment.NewLine };
             int kal = 0;
-            if (textBoxOrg_I.Text == "") { all += "ШАГ 3: Не заполнено поле наименование организации" + "\r\n"; string[] words = global::ReqestGen.Resources.Resource1.F_Org.Split(delimiterChars, System.StringSplitOptions.RemoveEmptyEntries); foreach (string s in words) { if (textBoxOrg_I.Text == s) { kal++; } }; if (kal == 0) { all += "ШАГ 3: Наименование организации указано не верно" + "\r\n"; } }
+            if (textBoxOrg_I.Text == "") { all += "ШАГ 3: Не заполнено поле наименование организации" + "\r\n"; } else { string[] words = (comboBoxSubuect.Text == "Сотрудники Росреестра и его территориальных органов" ? global::ReqestGen.Resources.Resource1.UR_Org : global::ReqestGen.Resources.Resource1.F_Org).Split(delimiterChars, System.StringSplitOptions.RemoveEmptyEntries); foreach (string s in words) { if (textBoxOrg_I.Text == s) { kal++; } }; if (kal == 0) { all += "ШАГ 3: Наименование организации указано не верно" + "\r\n"; } }
             if (textBoxPostDir_I.Text == "" || !check_char(textBoxPostDir_I.Text, "Ая09I.")) { all += "ШАГ 3:Не заполнено или некорректно поле должность руководителя" + "\r\n"; }
             if (textBoxPostDir_V.Text == "" || !check_char(textBoxPostDir_V.Text, "Ая09I.")) { all += "ШАГ 3:Не заполнено или некорректно поле должность руководителя" + "\r\n"; }
             if (textBoxFIO_Dir_I.Text == "" || !check_char(textBoxFIO_Dir_I.Text, "Ая09")) { all += "ШАГ 3:Не заполнено или некорректно поле ФИО руководителя" + "\r\n"; }
@@ -1354,7 +1354,7 @@ namespace ReqestGen
             {
                 return;
             }
-            string[] sub = textBoxFIO_I.Text.Split(' ');
+            string[] sub = textBoxFIO_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             string fio = "", fio1 = "", fio2 = "";
             DateTime tmpMounth = DateTime.Now; string datetoday = tmpMounth.ToString("yyyyMMdd");
             NormalizeOrg();
@@ -1564,7 +1564,7 @@ namespace ReqestGen
             }
 
             NormalizeOrg();
-            NormalizeZayv(); string[] sub = textBoxFIO_I.Text.Split(' ');
+            NormalizeZayv(); string[] sub = textBoxFIO_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             string fio = "", fio1 = "", fio2 = "";
             for (int i = 0; i < sub.Length; i++)
             {

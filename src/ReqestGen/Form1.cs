@@ -280,26 +280,35 @@ namespace ReqestGen
 
                 }
                 //обработка и создание заявок и файлов запросов
+                if (path == "")
+                {
+                    MessageBox.Show("ИСПОЛЬЗОВАНИЕ: requestgen.exe  /mode [pdf|key|both] | /path [Полный путь к файлу|Полный путь к папке]");
+                    Environment.Exit(0);
+                }
                 System.IO.FileInfo info = new System.IO.FileInfo(path);
                 if (System.IO.File.Exists(path))    //если путь до файла
                 {
                     // The log goes to the program folder and is named after the last segment of
                     // the path, so a file and a folder with the same name write to the same log.
-                    System.IO.StreamWriter sw = new System.IO.StreamWriter(AppDomain.CurrentDomain.BaseDirectory+info.Name+"_import.log");
-                    Launch_Forms(mode, path, sw);
-                    sw.Flush();
+                    using (System.IO.StreamWriter sw = new System.IO.StreamWriter(AppDomain.CurrentDomain.BaseDirectory+info.Name+"_import.log"))
+                    {
+                        Launch_Forms(mode, path, sw);
+                        sw.Flush();
+                    }
                 }
                 else if (System.IO.Directory.Exists(path))  //если путь до папки
                 {
-                    System.IO.StreamWriter sw = new System.IO.StreamWriter(AppDomain.CurrentDomain.BaseDirectory + info.Name + "_import.log");
-                    // Only files directly in the folder are taken. Files with other extensions are
-                    // passed on but Launch_Forms ignores them.
-                    string[] files = System.IO.Directory.GetFiles(path, "*.*", System.IO.SearchOption.TopDirectoryOnly);
-                    foreach (string s in files)
+                    using (System.IO.StreamWriter sw = new System.IO.StreamWriter(AppDomain.CurrentDomain.BaseDirectory + info.Name + "_import.log"))
                     {
-                        Launch_Forms(mode, s, sw);
+                        // Only files directly in the folder are taken. Files with other extensions
+                        // are passed on but Launch_Forms ignores them.
+                        string[] files = System.IO.Directory.GetFiles(path, "*.*", System.IO.SearchOption.TopDirectoryOnly);
+                        foreach (string s in files)
+                        {
+                            Launch_Forms(mode, s, sw);
+                        }
+                        sw.Flush();
                     }
-                    sw.Flush();
                 }
                 // In batch mode the process ends here, so the form is never shown and settings.xml
                 // is never loaded.
@@ -435,7 +444,7 @@ namespace ReqestGen
                 for (iRow = 1 + 1; iRow <= range.Rows.Count; iRow++)
                 {
                     //тип - выбор тематического раздела
-                    string s_tmp = Values.GetValue(iRow, 1).ToString();
+                    string s_tmp = Values.GetValue(iRow, 1) != null ? Values.GetValue(iRow, 1).ToString() : "";
                     comboBoxSubuect.Text = s_tmp;
                     // The purpose list is rebuilt for every row, so ticks from the previous row do
                     // not carry over. Which items exist depends on the subject text in column 1,
@@ -455,22 +464,22 @@ namespace ReqestGen
                     }
 
                     //FIO_I
-                    textBoxFIO_I.Text = Values.GetValue(iRow, 2).ToString();
+                    textBoxFIO_I.Text = Values.GetValue(iRow, 2) != null ? Values.GetValue(iRow, 2).ToString() : "";
                     
 
                     //Email
-                    textBoxEmail.Text =Values.GetValue(iRow, 5).ToString();
+                    textBoxEmail.Text = Values.GetValue(iRow, 5) != null ? Values.GetValue(iRow, 5).ToString() : "";
                     //CodeWord
-                    textBoxCodeWord.Text = Values.GetValue(iRow, 6).ToString();
+                    textBoxCodeWord.Text = Values.GetValue(iRow, 6) != null ? Values.GetValue(iRow, 6).ToString() : "";
 
                     //Serial Number Pasport
-                    maskedTextBoxSerialNumberP.Text = Values.GetValue(iRow, 7).ToString();
+                    maskedTextBoxSerialNumberP.Text = Values.GetValue(iRow, 7) != null ? Values.GetValue(iRow, 7).ToString() : "";
 
                     //When give
-                    dateTimePickerWhenGiveP.Text = Values.GetValue(iRow, 8).ToString();
+                    dateTimePickerWhenGiveP.Text = Values.GetValue(iRow, 8) != null ? Values.GetValue(iRow, 8).ToString() : "";
                        
                     //Who Give Pasport
-                    textBoxWhoGiveP.Text = Values.GetValue(iRow, 9).ToString();
+                    textBoxWhoGiveP.Text = Values.GetValue(iRow, 9) != null ? Values.GetValue(iRow, 9).ToString() : "";
                     
 
                     //Obl
@@ -496,10 +505,10 @@ namespace ReqestGen
 
 
                     //Snils
-                    maskedTextBoxSNILS.Text = Values.GetValue(iRow, 17).ToString();
+                    maskedTextBoxSNILS.Text = Values.GetValue(iRow, 17) != null ? Values.GetValue(iRow, 17).ToString() : "";
 
                     //Log type
-                    s_tmp = Values.GetValue(iRow, 18).ToString();
+                    s_tmp = Values.GetValue(iRow, 18) != null ? Values.GetValue(iRow, 18).ToString() : "";
                     // Column 18 lists purposes separated by bare commas. Each part must equal an
                     // item's text exactly, so a space after a comma means that purpose stays
                     // unticked.
@@ -515,37 +524,37 @@ namespace ReqestGen
                         }
                     }
                     //Name Org
-                    textBoxOrg_I.Text = Values.GetValue(iRow, 19).ToString();
+                    textBoxOrg_I.Text = Values.GetValue(iRow, 19) != null ? Values.GetValue(iRow, 19).ToString() : "";
                     
                     //Post Dir
-                    textBoxPostDir_I.Text = Values.GetValue(iRow, 20).ToString();
+                    textBoxPostDir_I.Text = Values.GetValue(iRow, 20) != null ? Values.GetValue(iRow, 20).ToString() : "";
 
                     //Post Dir v
-                    textBoxPostDir_V.Text = Values.GetValue(iRow, 21).ToString();
+                    textBoxPostDir_V.Text = Values.GetValue(iRow, 21) != null ? Values.GetValue(iRow, 21).ToString() : "";
 
                     //FIO Dir
-                    textBoxFIO_Dir_I.Text = Values.GetValue(iRow, 22).ToString();
+                    textBoxFIO_Dir_I.Text = Values.GetValue(iRow, 22) != null ? Values.GetValue(iRow, 22).ToString() : "";
 
                     //FIO Dir v
-                    textBoxFIO_Dir_V.Text = Values.GetValue(iRow, 23).ToString();
+                    textBoxFIO_Dir_V.Text = Values.GetValue(iRow, 23) != null ? Values.GetValue(iRow, 23).ToString() : "";
 
                     //Doverka
-                    textBoxDover.Text = Values.GetValue(iRow, 24).ToString();
+                    textBoxDover.Text = Values.GetValue(iRow, 24) != null ? Values.GetValue(iRow, 24).ToString() : "";
 
                     //Region
-                    comboxRegion.Text = Values.GetValue(iRow, 25).ToString();
+                    comboxRegion.Text = Values.GetValue(iRow, 25) != null ? Values.GetValue(iRow, 25).ToString() : "";
 
                     //City
-                    textBoxCity.Text = Values.GetValue(iRow, 26).ToString();
+                    textBoxCity.Text = Values.GetValue(iRow, 26) != null ? Values.GetValue(iRow, 26).ToString() : "";
 
                     //Adress
-                    textBoxAddress.Text = Values.GetValue(iRow, 27).ToString();
+                    textBoxAddress.Text = Values.GetValue(iRow, 27) != null ? Values.GetValue(iRow, 27).ToString() : "";
 
                     //INN
-                    maskedTextBoxINN.Text = Values.GetValue(iRow, 28).ToString();
+                    maskedTextBoxINN.Text = Values.GetValue(iRow, 28) != null ? Values.GetValue(iRow, 28).ToString() : "";
 
                     //OGRN
-                    maskedTextBoxOGRN.Text = Values.GetValue(iRow, 29).ToString();
+                    maskedTextBoxOGRN.Text = Values.GetValue(iRow, 29) != null ? Values.GetValue(iRow, 29).ToString() : "";
 
                     // Normalising runs before the checks so that, for example, INN is already
                     // padded to 12 digits when Check_INN sees it.
@@ -1121,9 +1130,10 @@ namespace ReqestGen
             if (!Check_Step_2() | !Check_Step_3() | !Check_Step_4()) return;
 
             // The name is split before NormalizeZayv runs, so the words come from the text as
-            // typed. The first word is the surname. Each later word adds its first letter to the
-            // initials, for example "Иванов Иван Иванович" gives "ИИ".
-            string[] FIO = textBoxFIO_I.Text.Split(' ');
+            // typed, without the empty ones that extra spaces give. The first word is the surname.
+            // Each later word adds its first letter to the initials, for example "Иванов Иван
+            // Иванович" gives "ИИ".
+            string[] FIO = textBoxFIO_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             string FIO_sur = "";
             string FIO_i = "";
             string FIO_o = "";

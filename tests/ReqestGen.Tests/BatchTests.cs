@@ -43,6 +43,7 @@ namespace ReqestGen.Tests
             Directory.CreateDirectory(folder);
             File.Copy(FormDriver.DataFile("ivanov.xml"), Path.Combine(folder, "ivanov.xml"), true);
             File.Copy(FormDriver.DataFile("applications.xlsx"), Path.Combine(folder, "applications.xlsx"), true);
+            // Row 2 of the sheet leaves the code word empty, which the application allows.
             string[] outputs = { "Документы_ИвановИИ.pdf", "ИвановИИ.req", "Документы_СидоровСС.pdf", "СидоровСС.req", "Документы_КузнецоваАП.pdf", "КузнецоваАП.req", "Заявки_import.log" };
             try
             {

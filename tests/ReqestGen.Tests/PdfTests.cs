@@ -44,5 +44,24 @@ namespace ReqestGen.Tests
                 File.Delete(pdf);
             }
         }
+
+        [Fact]
+        public void Print_TakesNamesWithRepeatedSpaces_AndLowersOnlyThePositionsFirstLetter()
+        {
+            Form1 form = FormDriver.ValidForm();
+            form.Set("textBoxFIO_I", "Иванов   Иван Иванович");
+            form.Set("textBoxFIO_Dir_I", "Петров   Петр Петрович");
+            form.Set("textBoxPostDir_V", "Директора Департамента");
+            string pdf = FormDriver.Beside + "Документы_ИвановИИ.pdf";
+            try
+            {
+                form.Call("print_pdf", false);
+                Assert.Contains("директора Департамента", PdfText(pdf));
+            }
+            finally
+            {
+                File.Delete(pdf);
+            }
+        }
     }
 }

@@ -42,6 +42,8 @@ namespace ReqestGen.Tests
         public void GenKey_InBatch_WritesAVerifiedRequestBesideTheExe()
         {
             Form1 form = FormDriver.ValidForm();
+            // A trailing space as typed: the name is split before it is normalised.
+            form.Set("textBoxFIO_I", "Иванов Иван Иванович ");
             string req = FormDriver.Beside + "ИвановИИ.req";
             try
             {

@@ -103,6 +103,7 @@ namespace ReqestGen.Tests
             form.Get<CheckedListBox>("checkedListBoxOID").Items.Clear();
             form.Set("maskedTextBoxINN", "007705401341");
             form.Set("maskedTextBoxOGRN", "1027700485758");
+            form.Set("textBoxOrg_I", "ООО Ромашка");
             form.Set("textBoxDover", "");
             form.Set("textBoxFIO_Dir_I", "Petrov");
             form.Set("maskedTextBoxSNILS", "11123344595");
@@ -113,6 +114,7 @@ namespace ReqestGen.Tests
             string messages = form.Text("textBox1");
             foreach (string expected in new[] {
                 "ШАГ 2: Не указана область применения сертификата",
+                "ШАГ 3: Наименование организации указано не верно",
                 "ШАГ 3:Не указан или заполнено не верно поле ИНН организации",
                 "ШАГ 3:Не указан или заполнено не верно поле ОГРН организации",
                 "ШАГ 3:Не заполнено поле Документ, определяющий полномочия директора",
@@ -123,6 +125,11 @@ namespace ReqestGen.Tests
                 "ШАГ 4: Отдел или должность заполнены" })
                 Assert.Contains(expected, messages);
             Assert.NotEqual("tabPage5", form.Get<TabControl>("tabControl1").SelectedTab.Name);
+
+            form.Set("textBoxOrg_I", "");
+            form.Press("button5");
+            Assert.Contains("ШАГ 3: Не заполнено поле наименование организации", form.Text("textBox1"));
+            Assert.DoesNotContain("указано не верно", form.Text("textBox1"));
         }
 
         [Fact]
