@@ -429,169 +429,174 @@ namespace ReqestGen
                 
                 Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.ApplicationClass();
                 Microsoft.Office.Interop.Excel.Workbook workBook = app.Workbooks.Open(path, 0, true, 5, "", "", true, Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, true, 1, 0);
-               
-                Microsoft.Office.Interop.Excel.Worksheet workSheet = (Microsoft.Office.Interop.Excel.Worksheet)workBook.Worksheets.get_Item(1);
-                Microsoft.Office.Interop.Excel.Range range = workSheet.UsedRange;
-                // get_Value returns a 1-based two-dimensional array, so Values.GetValue(row,
-                // column) uses the sheet's own row and column numbers.
-                Array Values = (Array)range.get_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault);
-                
-                //если xls файл, то мы получаем заявки из 1 файла
-                clear_all();
-                // Row 1 is a header, so data starts at row 2. Columns are fixed by position: 1
-                // subject, 2 full name, 5 to 9 e-mail, code word and passport data, 10 to 16
-                // address parts, 17 SNILS, 18 purposes, 19 to 29 organisation data.
-                for (iRow = 1 + 1; iRow <= range.Rows.Count; iRow++)
+                try
                 {
-                    //тип - выбор тематического раздела
-                    string s_tmp = Values.GetValue(iRow, 1) != null ? Values.GetValue(iRow, 1).ToString() : "";
-                    comboBoxSubuect.Text = s_tmp;
-                    // The purpose list is rebuilt for every row, so ticks from the previous row do
-                    // not carry over. Which items exist depends on the subject text in column 1,
-                    // matched exactly.
-                    checkedListBoxOID.Items.Clear();
-                    if (comboBoxSubuect.Text == "Сотрудники ФГБУ ФКП Росреестра и его филиалов")
-                    {
-                        checkedListBoxOID.Items.Add("Защищенная электронная почта");
-                        checkedListBoxOID.Items.Add("Формирование документов как результата оказания услуги со стороны органов кадастрового учета");
-                    }
-                    if (comboBoxSubuect.Text == "Сотрудники Росреестра и его территориальных органов")
-                    {
-                        checkedListBoxOID.Items.Add("Защищенная электронная почта");
-                        checkedListBoxOID.Items.Add("Формирование документов как результата оказания услуги со стороны органов регистрации прав");
+               
+                    Microsoft.Office.Interop.Excel.Worksheet workSheet = (Microsoft.Office.Interop.Excel.Worksheet)workBook.Worksheets.get_Item(1);
+                    Microsoft.Office.Interop.Excel.Range range = workSheet.UsedRange;
+                    // get_Value returns a 1-based two-dimensional array, so Values.GetValue(row,
+                    // column) uses the sheet's own row and column numbers.
+                    Array Values = (Array)range.get_Value(Microsoft.Office.Interop.Excel.XlRangeValueDataType.xlRangeValueDefault);
                 
-                        textBoxOrg_I.Items.Clear();
-                    }
-
-                    //FIO_I
-                    textBoxFIO_I.Text = Values.GetValue(iRow, 2) != null ? Values.GetValue(iRow, 2).ToString() : "";
-                    
-
-                    //Email
-                    textBoxEmail.Text = Values.GetValue(iRow, 5) != null ? Values.GetValue(iRow, 5).ToString() : "";
-                    //CodeWord
-                    textBoxCodeWord.Text = Values.GetValue(iRow, 6) != null ? Values.GetValue(iRow, 6).ToString() : "";
-
-                    //Serial Number Pasport
-                    maskedTextBoxSerialNumberP.Text = Values.GetValue(iRow, 7) != null ? Values.GetValue(iRow, 7).ToString() : "";
-
-                    //When give
-                    dateTimePickerWhenGiveP.Text = Values.GetValue(iRow, 8) != null ? Values.GetValue(iRow, 8).ToString() : "";
-                       
-                    //Who Give Pasport
-                    textBoxWhoGiveP.Text = Values.GetValue(iRow, 9) != null ? Values.GetValue(iRow, 9).ToString() : "";
-                    
-
-                    //Obl
-                    textBoxObl.Text = Values.GetValue(iRow, 10) !=null ? Values.GetValue(iRow, 10).ToString() : "";
-
-                    //Rayon
-                    textBoxRayon.Text =Values.GetValue(iRow, 11) != null ? Values.GetValue(iRow, 11).ToString(): "";
-
-                    //Nas_Pyct
-                    textBoxNas.Text = Values.GetValue(iRow, 12) != null ? Values.GetValue(iRow, 12).ToString() : "";
-
-                    //Street
-                    textBoxStreet.Text = Values.GetValue(iRow, 13)  != null ? Values.GetValue(iRow, 13).ToString() : "";
-
-                    //Nomer doma
-                    textBoxNomD.Text = Values.GetValue(iRow, 14) != null ? Values.GetValue(iRow, 14).ToString() : "";
-
-                    //Nomer stroeniya
-                    textBoxNomS.Text = Values.GetValue(iRow, 15) != null ? Values.GetValue(iRow, 15).ToString() : "";
-
-                    //Nomer kvart
-                    textBoxNomKv.Text = Values.GetValue(iRow, 16) != null ? Values.GetValue(iRow, 16).ToString() : "";
-
-
-                    //Snils
-                    maskedTextBoxSNILS.Text = Values.GetValue(iRow, 17) != null ? Values.GetValue(iRow, 17).ToString() : "";
-
-                    //Log type
-                    s_tmp = Values.GetValue(iRow, 18) != null ? Values.GetValue(iRow, 18).ToString() : "";
-                    // Column 18 lists purposes separated by bare commas. Each part must equal an
-                    // item's text exactly, so a space after a comma means that purpose stays
-                    // unticked.
-                    string[] OIDs = s_tmp.Split(',');
-                    for (int j = 0; j < OIDs.Length; j++)
+                    //если xls файл, то мы получаем заявки из 1 файла
+                    clear_all();
+                    // Row 1 is a header, so data starts at row 2. Columns are fixed by position: 1
+                    // subject, 2 full name, 5 to 9 e-mail, code word and passport data, 10 to 16
+                    // address parts, 17 SNILS, 18 purposes, 19 to 29 organisation data.
+                    for (iRow = 1 + 1; iRow <= range.Rows.Count; iRow++)
                     {
-                        for (int i = 0; i < checkedListBoxOID.Items.Count; i++)
+                        //тип - выбор тематического раздела
+                        string s_tmp = Values.GetValue(iRow, 1) != null ? Values.GetValue(iRow, 1).ToString() : "";
+                        comboBoxSubuect.Text = s_tmp;
+                        // The purpose list is rebuilt for every row, so ticks from the previous row do
+                        // not carry over. Which items exist depends on the subject text in column 1,
+                        // matched exactly.
+                        checkedListBoxOID.Items.Clear();
+                        if (comboBoxSubuect.Text == "Сотрудники ФГБУ ФКП Росреестра и его филиалов")
                         {
-                            if (checkedListBoxOID.Items[i].ToString() == OIDs[j])
+                            checkedListBoxOID.Items.Add("Защищенная электронная почта");
+                            checkedListBoxOID.Items.Add("Формирование документов как результата оказания услуги со стороны органов кадастрового учета");
+                        }
+                        if (comboBoxSubuect.Text == "Сотрудники Росреестра и его территориальных органов")
+                        {
+                            checkedListBoxOID.Items.Add("Защищенная электронная почта");
+                            checkedListBoxOID.Items.Add("Формирование документов как результата оказания услуги со стороны органов регистрации прав");
+                
+                            textBoxOrg_I.Items.Clear();
+                        }
+
+                        //FIO_I
+                        textBoxFIO_I.Text = Values.GetValue(iRow, 2) != null ? Values.GetValue(iRow, 2).ToString() : "";
+                    
+
+                        //Email
+                        textBoxEmail.Text = Values.GetValue(iRow, 5) != null ? Values.GetValue(iRow, 5).ToString() : "";
+                        //CodeWord
+                        textBoxCodeWord.Text = Values.GetValue(iRow, 6) != null ? Values.GetValue(iRow, 6).ToString() : "";
+
+                        //Serial Number Pasport
+                        maskedTextBoxSerialNumberP.Text = Values.GetValue(iRow, 7) != null ? Values.GetValue(iRow, 7).ToString() : "";
+
+                        //When give
+                        dateTimePickerWhenGiveP.Text = Values.GetValue(iRow, 8) != null ? Values.GetValue(iRow, 8).ToString() : "";
+                       
+                        //Who Give Pasport
+                        textBoxWhoGiveP.Text = Values.GetValue(iRow, 9) != null ? Values.GetValue(iRow, 9).ToString() : "";
+                    
+
+                        //Obl
+                        textBoxObl.Text = Values.GetValue(iRow, 10) !=null ? Values.GetValue(iRow, 10).ToString() : "";
+
+                        //Rayon
+                        textBoxRayon.Text =Values.GetValue(iRow, 11) != null ? Values.GetValue(iRow, 11).ToString(): "";
+
+                        //Nas_Pyct
+                        textBoxNas.Text = Values.GetValue(iRow, 12) != null ? Values.GetValue(iRow, 12).ToString() : "";
+
+                        //Street
+                        textBoxStreet.Text = Values.GetValue(iRow, 13)  != null ? Values.GetValue(iRow, 13).ToString() : "";
+
+                        //Nomer doma
+                        textBoxNomD.Text = Values.GetValue(iRow, 14) != null ? Values.GetValue(iRow, 14).ToString() : "";
+
+                        //Nomer stroeniya
+                        textBoxNomS.Text = Values.GetValue(iRow, 15) != null ? Values.GetValue(iRow, 15).ToString() : "";
+
+                        //Nomer kvart
+                        textBoxNomKv.Text = Values.GetValue(iRow, 16) != null ? Values.GetValue(iRow, 16).ToString() : "";
+
+
+                        //Snils
+                        maskedTextBoxSNILS.Text = Values.GetValue(iRow, 17) != null ? Values.GetValue(iRow, 17).ToString() : "";
+
+                        //Log type
+                        s_tmp = Values.GetValue(iRow, 18) != null ? Values.GetValue(iRow, 18).ToString() : "";
+                        // Column 18 lists purposes separated by bare commas. Each part must equal an
+                        // item's text exactly, so a space after a comma means that purpose stays
+                        // unticked.
+                        string[] OIDs = s_tmp.Split(',');
+                        for (int j = 0; j < OIDs.Length; j++)
+                        {
+                            for (int i = 0; i < checkedListBoxOID.Items.Count; i++)
                             {
-                                checkedListBoxOID.SetItemChecked(i, true);
+                                if (checkedListBoxOID.Items[i].ToString() == OIDs[j])
+                                {
+                                    checkedListBoxOID.SetItemChecked(i, true);
+                                }
                             }
                         }
-                    }
-                    //Name Org
-                    textBoxOrg_I.Text = Values.GetValue(iRow, 19) != null ? Values.GetValue(iRow, 19).ToString() : "";
+                        //Name Org
+                        textBoxOrg_I.Text = Values.GetValue(iRow, 19) != null ? Values.GetValue(iRow, 19).ToString() : "";
                     
-                    //Post Dir
-                    textBoxPostDir_I.Text = Values.GetValue(iRow, 20) != null ? Values.GetValue(iRow, 20).ToString() : "";
+                        //Post Dir
+                        textBoxPostDir_I.Text = Values.GetValue(iRow, 20) != null ? Values.GetValue(iRow, 20).ToString() : "";
 
-                    //Post Dir v
-                    textBoxPostDir_V.Text = Values.GetValue(iRow, 21) != null ? Values.GetValue(iRow, 21).ToString() : "";
+                        //Post Dir v
+                        textBoxPostDir_V.Text = Values.GetValue(iRow, 21) != null ? Values.GetValue(iRow, 21).ToString() : "";
 
-                    //FIO Dir
-                    textBoxFIO_Dir_I.Text = Values.GetValue(iRow, 22) != null ? Values.GetValue(iRow, 22).ToString() : "";
+                        //FIO Dir
+                        textBoxFIO_Dir_I.Text = Values.GetValue(iRow, 22) != null ? Values.GetValue(iRow, 22).ToString() : "";
 
-                    //FIO Dir v
-                    textBoxFIO_Dir_V.Text = Values.GetValue(iRow, 23) != null ? Values.GetValue(iRow, 23).ToString() : "";
+                        //FIO Dir v
+                        textBoxFIO_Dir_V.Text = Values.GetValue(iRow, 23) != null ? Values.GetValue(iRow, 23).ToString() : "";
 
-                    //Doverka
-                    textBoxDover.Text = Values.GetValue(iRow, 24) != null ? Values.GetValue(iRow, 24).ToString() : "";
+                        //Doverka
+                        textBoxDover.Text = Values.GetValue(iRow, 24) != null ? Values.GetValue(iRow, 24).ToString() : "";
 
-                    //Region
-                    comboxRegion.Text = Values.GetValue(iRow, 25) != null ? Values.GetValue(iRow, 25).ToString() : "";
+                        //Region
+                        comboxRegion.Text = Values.GetValue(iRow, 25) != null ? Values.GetValue(iRow, 25).ToString() : "";
 
-                    //City
-                    textBoxCity.Text = Values.GetValue(iRow, 26) != null ? Values.GetValue(iRow, 26).ToString() : "";
+                        //City
+                        textBoxCity.Text = Values.GetValue(iRow, 26) != null ? Values.GetValue(iRow, 26).ToString() : "";
 
-                    //Adress
-                    textBoxAddress.Text = Values.GetValue(iRow, 27) != null ? Values.GetValue(iRow, 27).ToString() : "";
+                        //Adress
+                        textBoxAddress.Text = Values.GetValue(iRow, 27) != null ? Values.GetValue(iRow, 27).ToString() : "";
 
-                    //INN
-                    maskedTextBoxINN.Text = Values.GetValue(iRow, 28) != null ? Values.GetValue(iRow, 28).ToString() : "";
+                        //INN
+                        maskedTextBoxINN.Text = Values.GetValue(iRow, 28) != null ? Values.GetValue(iRow, 28).ToString() : "";
 
-                    //OGRN
-                    maskedTextBoxOGRN.Text = Values.GetValue(iRow, 29) != null ? Values.GetValue(iRow, 29).ToString() : "";
+                        //OGRN
+                        maskedTextBoxOGRN.Text = Values.GetValue(iRow, 29) != null ? Values.GetValue(iRow, 29).ToString() : "";
 
-                    // Normalising runs before the checks so that, for example, INN is already
-                    // padded to 12 digits when Check_INN sees it.
-                    NormalizeOrg();
-                    NormalizeZayv();
+                        // Normalising runs before the checks so that, for example, INN is already
+                        // padded to 12 digits when Check_INN sees it.
+                        NormalizeOrg();
+                        NormalizeZayv();
 
-                    sw.WriteLine("-------Строка №" + iRow.ToString() + "-------");
-                    textBox1.Text = "";
-                    // A single "|" is used on purpose, so all three checks always run and each
-                    // adds its messages to textBox1. With "||" the log would only show the first
-                    // failing step.
-                    if (!Check_Step_2()|!Check_Step_3()|!Check_Step_4())
-                    {
-                        sw.WriteLine("ОШИБКА:");
-                        sw.WriteLine(textBox1.Text);
+                        sw.WriteLine("-------Строка №" + iRow.ToString() + "-------");
+                        textBox1.Text = "";
+                        // A single "|" is used on purpose, so all three checks always run and each
+                        // adds its messages to textBox1. With "||" the log would only show the first
+                        // failing step.
+                        if (!Check_Step_2()|!Check_Step_3()|!Check_Step_4())
+                        {
+                            sw.WriteLine("ОШИБКА:");
+                            sw.WriteLine(textBox1.Text);
 
-                    }
-                     else
-                     {
-                         switch (mode)
+                        }
+                         else
                          {
-                             case 0: print_pdf(false); break;
-                             // true makes Gen_key write the .req next to the executable instead of
-                             // opening a save dialog.
-                             case 1: Gen_key(true); break;
-                             case 2:
-                                 print_pdf(false);
-                                 Gen_key(true); break;
+                             switch (mode)
+                             {
+                                 case 0: print_pdf(false); break;
+                                 // true makes Gen_key write the .req next to the executable instead of
+                                 // opening a save dialog.
+                                 case 1: Gen_key(true); break;
+                                 case 2:
+                                     print_pdf(false);
+                                     Gen_key(true); break;
+                             }
                          }
-                     }
-                     sw.WriteLine("-------Строка №" + iRow.ToString() + "-------");
+                         sw.WriteLine("-------Строка №" + iRow.ToString() + "-------");
+                    }
                 }
-
-                // The workbook was opened read-only (third argument of Open), so the "true" here
-                // does not write back to the source file.
-                workBook.Close(true, null, null);
-                app.Quit();
+                finally
+                {
+                    // The workbook was opened read-only (third argument of Open), so the "true" here
+                    // does not write back to the source file.
+                    workBook.Close(true, null, null);
+                    app.Quit();
+                }
             }
             else if(info.Extension==".xml")
             {
