@@ -246,9 +246,7 @@ namespace ReqestGen
             paragraph.Format.Font.Name = "Times New Roman";
             paragraph.Format.Font.Size = 12;
             paragraph.Format.SpaceAfter = 10;
-            // The doubled assignment in "strText = strText = ..." is harmless and simply assigns
-            // the literal once.
-            string strText = strText = "просит зарегистрировать и сформировать ключи электронной подписи, записать сформированный ключ электронной подписи на предоставленный носитель ключевой информации и изготовить квалифицированный сертификат ключа проверки электронной подписи полномочного представителя организации в соответствии с указанными в настоящем заявлении идентификационными данными:";
+            string strText = "просит зарегистрировать и сформировать ключи электронной подписи, записать сформированный ключ электронной подписи на предоставленный носитель ключевой информации и изготовить квалифицированный сертификат ключа проверки электронной подписи полномочного представителя организации в соответствии с указанными в настоящем заявлении идентификационными данными:";
 
             paragraph.AddFormattedText(strText, TextFormat.NotBold);
 
@@ -847,8 +845,6 @@ namespace ReqestGen
         private void textBoxFIO_I_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            // The form's own ToolTip shows the hint, so none is created per key press.
-            ToolTip toolTip1 = this.toolTip1;
             // 1040 to 1103 is U+0410 to U+044F, the Cyrillic "А" to "я" without Ё and ё. Ё (1025)
             // and ё (1105) are allowed separately. Also allowed are Backspace (8), № (8470),
             // hyphen, space, and char 1 (Ctrl+A). Setting Handled drops the key and shows the
@@ -876,7 +872,6 @@ namespace ReqestGen
         private void textBoxPost_I_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            ToolTip toolTip1 = this.toolTip1;
           
             if ((number < 1040 || number > 1103))
             {
@@ -902,7 +897,6 @@ namespace ReqestGen
         private void textBoxOU_KeyPress(object sender, KeyPressEventArgs e)
         {
             char number = e.KeyChar;
-            ToolTip toolTip1 = this.toolTip1;
             if ((number < 1040 || number > 1103))
             {
                 // Beyond Cyrillic, this also allows digits 0 to 9 (codes 48 to 57), comma, period

@@ -1324,8 +1324,7 @@ namespace ReqestGen
             if (textBoxEmail.Text == "" | !isValidEmail(textBoxEmail.Text)) { all += "ШАГ 4: Не верно указан адрес электронной почты" + "\r\n"; }
             if (maskedTextBoxSerialNumberP.Text == "" | !isValidPasport(maskedTextBoxSerialNumberP.Text)) { all += "ШАГ 4: Некорректный номер паспорта" + "\r\n"; }
             string dat = dateTimePickerWhenGiveP.Text;
-            DateTime x = DateTime.Now;
-            if (dat == x.ToString("dd.MM.yyyy")) { all += "ШАГ 4: Некорректная дата выдачи паспорта" + "\r\n"; }
+            if (dat == DateTime.Now.ToString("dd.MM.yyyy")) { all += "ШАГ 4: Некорректная дата выдачи паспорта" + "\r\n"; }
             if (textBoxWhoGiveP.Text == "") { all += "ШАГ 4: Не заполнено поле кем выдан паспорт" + "\r\n"; }
             string sum = textBoxObl.Text + textBoxRayon.Text + textBoxNas.Text + textBoxStreet.Text + textBoxNomD.Text + textBoxNomS.Text + textBoxNomKv.Text;
             if (sum.Trim() == "") { all += "ШАГ 4: Не заполнено поле адрес регистрации" + "\r\n"; }
@@ -1356,7 +1355,7 @@ namespace ReqestGen
             }
             string[] sub = textBoxFIO_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             string fio = "", fio1 = "", fio2 = "";
-            DateTime tmpMounth = DateTime.Now; string datetoday = tmpMounth.ToString("yyyyMMdd");
+            string datetoday = DateTime.Now.ToString("yyyyMMdd");
             NormalizeOrg();
             NormalizeZayv();
             for (int i = 0; i < sub.Length; i++)

@@ -8,7 +8,6 @@ namespace ReqestGen
         private void textBoxPostDir_I_KeyPress(object sender, KeyPressEventArgs e)
         {
             Char c = e.KeyChar;
-            ToolTip toolTip1 = this.toolTip1;
             // Codes 1040 to 1103 are the basic Cyrillic block from 'А' to 'я'. That block leaves
             // out 'Ё' and 'ё', so those two are allowed separately in the switch below.
             if ((c >= 1040) && (c <= 1103))
@@ -43,7 +42,7 @@ namespace ReqestGen
                         {
                             // Any other key shows the field's AccessibleDescription as a
                             // two-second hint. Setting Handled then drops the character.
-                            toolTip1.Show(((Control)sender).AccessibleDescription, (IWin32Window)(Control)sender, 2000);
+                            toolTip1.Show(((Control)sender).AccessibleDescription, (Control)sender, 2000);
                             e.Handled = true;
                         }
                         return;
@@ -54,7 +53,6 @@ namespace ReqestGen
         private void textBoxPostDir_V_KeyPress(object sender, KeyPressEventArgs e)
         {
             Char c = e.KeyChar;
-            ToolTip toolTip1 = this.toolTip1;
             if ((c >= 1040) && (c <= 1103))
             {
             }
@@ -82,7 +80,7 @@ namespace ReqestGen
                         }
                         else
                         {
-                            toolTip1.Show(((Control)sender).AccessibleDescription, (IWin32Window)(Control)sender, 2000);
+                            toolTip1.Show(((Control)sender).AccessibleDescription, (Control)sender, 2000);
                             e.Handled = true;
                         }
                         return;

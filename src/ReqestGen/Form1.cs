@@ -12,16 +12,6 @@ using XENROLLLib;
 
 namespace ReqestGen
 {
-    using System;
-    using System.ComponentModel;
-    using System.Data;
-    using System.Drawing;
-    using System.Linq;
-    using System.Text;
-    using System.Windows.Forms;
-
-    using CERTENROLLLib;
-    using System.Text.RegularExpressions;
     public partial class Form1 : System.Windows.Forms.Form {
         private string[] args;
 
@@ -443,7 +433,7 @@ namespace ReqestGen
                     // Row 1 is a header, so data starts at row 2. Columns are fixed by position: 1
                     // subject, 2 full name, 5 to 9 e-mail, code word and passport data, 10 to 16
                     // address parts, 17 SNILS, 18 purposes, 19 to 29 organisation data.
-                    for (iRow = 1 + 1; iRow <= range.Rows.Count; iRow++)
+                    for (iRow = 2; iRow <= range.Rows.Count; iRow++)
                     {
                         //тип - выбор тематического раздела
                         string s_tmp = Values.GetValue(iRow, 1) != null ? Values.GetValue(iRow, 1).ToString() : "";
@@ -736,15 +726,14 @@ namespace ReqestGen
         }
 
         // check СНИЛС
-        private bool Check_SNILS(string snia)
+        private bool Check_SNILS(string snils)
         {
             // The pattern is not anchored, so this passes whenever 11 digits appear anywhere in
             // the string. The later conversions rely on the whole value being digits.
-            if (!Regex.IsMatch(snia, "[0-9]{11}"))
+            if (!Regex.IsMatch(snils, "[0-9]{11}"))
                 return false;
 
             //если номер слишком маленький
-            string snils = snia;
             // Numbers up to 001-001-998 are not checked further and are always rejected.
             if (Convert.ToInt64(snils) <= 1001998) return false;
 
@@ -767,7 +756,7 @@ namespace ReqestGen
             sum = sum != 100 ? sum : 0;
 
             // The checksum is formatted as two digits, so 7 is compared as "07".
-            if (string.Format("{0}{1}", sum / 10, sum % 10) != snia.Substring(9))
+            if (string.Format("{0}{1}", sum / 10, sum % 10) != snils.Substring(9))
                 return false;
             return true;
         }
