@@ -23,27 +23,27 @@ namespace ReqestGen
             
             // Splits the representative's full name on single spaces: the first word becomes the
             // surname, the rest becomes the given name and patronymic, each followed by a space.
-            // For "Иванов Иван Иванович", first_name is "Иванов" and second_name is "Иван Иванович
+            // For "Иванов Иван Иванович", surname is "Иванов" and givenNames is "Иван Иванович
             // ". Double spaces produce empty words, which are appended as extra spaces.
             string[] words = textBoxFIO_I.Text.Split(' ');
-            string first_name="";
-            string second_name = "";
+            string surname="";
+            string givenNames = "";
             for (int i=0; i<words.Length; i++)
             {
                 if (i == 0)
                 {
-                    first_name = words[i];
+                    surname = words[i];
                     continue;
                 }
-                second_name = second_name + words[i] + " ";            
+                givenNames = givenNames + words[i] + " ";            
             }
 
             // Builds the director's name without the surname, both in full and as initials. For
-            // "Петров Пётр Петрович", second_name_now is "Пётр Петрович " and
-            // second_name_pervie_now is "П.П.". Empty words from repeated spaces are dropped.
+            // "Петров Пётр Петрович", directorGivenNames is "Пётр Петрович " and
+            // directorInitials is "П.П.". Empty words from repeated spaces are dropped.
             words = textBoxFIO_Dir_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            string second_name_now = "";
-            string second_name_pervie_now = "";
+            string directorGivenNames = "";
+            string directorInitials = "";
            
             for (int i = 0; i < words.Length; i++)
             {
@@ -51,9 +51,9 @@ namespace ReqestGen
                 {
                     continue;
                 }
-                second_name_now = second_name_now + words[i] + " ";
+                directorGivenNames = directorGivenNames + words[i] + " ";
                 // The initials string is filled here but not read anywhere in this method.
-                second_name_pervie_now = second_name_pervie_now + words[i][0] + ".";
+                directorInitials = directorInitials + words[i][0] + ".";
             }
 
             // Each MigraDoc document needs at least one section.
@@ -320,11 +320,11 @@ namespace ReqestGen
                 if (i == 8)
                 {
                     row[0].AddParagraph("Ограничения использования квалифицированного сертификата ключа проверки электронной подписи");
-                    string Mystr = "";
+                    string restrictions = "";
 
-                    string ms = "\n";
+                    string separator = "\n";
 
-                    // Collects the usage restrictions for the ticked items. The separator ms
+                    // Collects the usage restrictions for the ticked items. The separator
                     // becomes empty only when the last list item is ticked. If that item is not
                     // ticked, the text ends with a trailing "\n".
                     for (int j = 0; j < checkedListBoxOID.Items.Count; j++)
@@ -334,32 +334,32 @@ namespace ReqestGen
                         {
                             if (j == checkedListBoxOID.Items.Count-1)
                             {
-                                ms = "";
+                                separator = "";
                             }
 
                             if (checkedListBoxOID.Items[j].ToString() == "Защищенная электронная почта")
                             {
-                                // This item resets Mystr instead of appending to it. Whatever
+                                // This item resets restrictions instead of appending to it. Whatever
                                 // earlier ticked items added is therefore discarded. It works out
                                 // here only because the subject handler always adds this item
                                 // first.
-                                Mystr = "ФГИС ЕГРН" + ms;
-                                Mystr = Mystr + "1.3.6.1.5.5.7.3.4" + ms;
+                                restrictions = "ФГИС ЕГРН" + separator;
+                                restrictions = restrictions + "1.3.6.1.5.5.7.3.4" + separator;
                             }
 
                             if (checkedListBoxOID.Items[j].ToString() == "Формирование документов как результата оказания услуги со стороны органов кадастрового учета")
                             {
-                                Mystr = Mystr + "1.2.643.5.1.24.2.1.2" + ms;
+                                restrictions = restrictions + "1.2.643.5.1.24.2.1.2" + separator;
                             }
 
                             if (checkedListBoxOID.Items[j].ToString() == "Формирование документов как результата оказания услуги со стороны органов регистрации прав")
                             {
-                                Mystr = Mystr + "1.2.643.5.1.24.2.2.2" + ms;
+                                restrictions = restrictions + "1.2.643.5.1.24.2.2.2" + separator;
                             }
                         }
                     }
 
-                    row[1].AddParagraph(Mystr);
+                    row[1].AddParagraph(restrictions);
                 }
                 if (i == 9)
                 {
@@ -400,13 +400,13 @@ namespace ReqestGen
                     row[0].AddParagraph("Фамилия (surname)");
                     // The surname row uses the first word of the representative's name, and the
                     // row below uses the remaining words, as split at the top of this method.
-                    row[1].AddParagraph(first_name);
+                    row[1].AddParagraph(surname);
                 }
 
                 if (i == 14)
                 {
                     row[0].AddParagraph("Имя отчество (givenName)");
-                    row[1].AddParagraph(second_name);
+                    row[1].AddParagraph(givenNames);
                 }
 
                 if (i == 15)
@@ -844,14 +844,14 @@ namespace ReqestGen
         /// <param name="e"></param>
         private void textBoxFIO_I_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char number = e.KeyChar;
+            char key = e.KeyChar;
             // 1040 to 1103 is U+0410 to U+044F, the Cyrillic "А" to "я" without Ё and ё. Ё (1025)
             // and ё (1105) are allowed separately. Also allowed are Backspace (8), № (8470),
             // hyphen, space, and char 1 (Ctrl+A). Setting Handled drops the key and shows the
             // control's AccessibleDescription as a 2-second hint.
-            if ((number < 1040 || number > 1103))
+            if ((key < 1040 || key > 1103))
             {
-                if (number != 8 && number != 8470 && number != 1025 && number != 1105 && number != '-' && number != ' ' && Convert.ToInt32(e.KeyChar) != 1)
+                if (key != 8 && key != 8470 && key != 1025 && key != 1105 && key != '-' && key != ' ' && Convert.ToInt32(e.KeyChar) != 1)
                 {
                    
                     toolTip1.Show(((Control)sender).AccessibleDescription, ((Control)sender), 2000);
@@ -871,13 +871,13 @@ namespace ReqestGen
         /// <param name="e"></param>
         private void textBoxPost_I_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char number = e.KeyChar;
+            char key = e.KeyChar;
           
-            if ((number < 1040 || number > 1103))
+            if ((key < 1040 || key > 1103))
             {
                 // Same rule as the name field, plus Latin "I". Unlike the name field, № is not
                 // allowed here.
-                if (number != 'I' && number != 8 && number != 1025 && number != 1105 && number != '-' && number != ' ' && Convert.ToInt32(e.KeyChar) != 1)
+                if (key != 'I' && key != 8 && key != 1025 && key != 1105 && key != '-' && key != ' ' && Convert.ToInt32(e.KeyChar) != 1)
                 {
                     
                     toolTip1.Show(((Control)sender).AccessibleDescription, ((Control)sender), 2000);
@@ -896,15 +896,15 @@ namespace ReqestGen
         /// <param name="e"></param>
         private void textBoxOU_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char number = e.KeyChar;
-            if ((number < 1040 || number > 1103))
+            char key = e.KeyChar;
+            if ((key < 1040 || key > 1103))
             {
                 // Beyond Cyrillic, this also allows digits 0 to 9 (codes 48 to 57), comma, period
                 // and parentheses. The inner check then adds "I", №, Ё, ё, hyphen, space,
                 // Backspace and Ctrl+A.
-                if ((number < 48 || number > 57) && (number != ',') && (number != '.') && (number != '(') && (number != ')'))
+                if ((key < 48 || key > 57) && (key != ',') && (key != '.') && (key != '(') && (key != ')'))
                 {
-                    if (number != 'I' && number != 8 && number != 8470 && number != 1025 && number != 1105 && number != '-' && number != ' ' && Convert.ToInt32(e.KeyChar) != 1)
+                    if (key != 'I' && key != 8 && key != 8470 && key != 1025 && key != 1105 && key != '-' && key != ' ' && Convert.ToInt32(e.KeyChar) != 1)
                     {
                         toolTip1.Show(((Control)sender).AccessibleDescription, ((Control)sender), 2000);
                         e.Handled = true;

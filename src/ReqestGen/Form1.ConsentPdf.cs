@@ -16,10 +16,10 @@ namespace ReqestGen
             #region [преобразуем фио]
             // Split on a single space, so doubled spaces give empty entries. Element 0 is skipped
             // and every later element feeds the two strings. For example, "Иванов Иван Иванович"
-            // yields I_FIO "Иван Иванович " and O_FIO "И.И.".
+            // yields givenNames "Иван Иванович " and initials "И.И.".
             string[] FIO = textBoxFIO_I.Text.Split(' ');
-            string I_FIO = "";
-            string O_FIO = "";
+            string givenNames = "";
+            string initials = "";
 
             for (int i = 0; i < FIO.Length; i++)
             {
@@ -31,11 +31,11 @@ namespace ReqestGen
                         }
                     default:
                         {
-                            I_FIO += FIO[i] + " ";
+                            givenNames += FIO[i] + " ";
                             // Empty entries from repeated spaces have no first character, so they
                             // are skipped here to avoid an index exception.
                             if (FIO[i].Length > 0)
-                                O_FIO += FIO[i][0] + ".";
+                                initials += FIO[i][0] + ".";
                             break;
                         }
                 }
@@ -325,10 +325,10 @@ namespace ReqestGen
         #region [AutoFitText]
 
         // Break words that are too wide for the cell.
-        private string AutoFitText(MigraDocCore.DocumentObjectModel.Tables.Cell Cells, string text, TextMeasurement tm)
+        private string AutoFitText(MigraDocCore.DocumentObjectModel.Tables.Cell cell, string text, TextMeasurement tm)
         {
             // Usable width of the cell
-            Unit cellwidth = Cells.Column.Width - Cells.Table.Borders.Width - Cells.Borders.Width - 8;
+            Unit cellwidth = cell.Column.Width - cell.Table.Borders.Width - cell.Borders.Width - 8;
             char[] delimiters = { ' ', '-' };
             string[] words = text.Split(delimiters);
 

@@ -1205,12 +1205,12 @@ namespace ReqestGen
 
         private bool Check_Step_2()
         {
-            int kal = 0;
+            int checkedCount = 0;
             for (int i = 0; i < this.checkedListBoxOID.Items.Count; i++)
             {
                 if (checkedListBoxOID.GetItemCheckState(i) == CheckState.Checked || checkedListBoxOID.GetItemCheckState(i) == CheckState.Indeterminate)
                 {
-                    kal++;
+                    checkedCount++;
                 }
             }
 
@@ -1247,7 +1247,7 @@ namespace ReqestGen
             }
 
 
-            if (kal == 0)
+            if (checkedCount == 0)
             {
                 textBox1.Text += "ШАГ 2: Не указана область применения сертификата" + "\r\n";
                 return false;
@@ -1258,8 +1258,8 @@ namespace ReqestGen
         {
             String all = "";
             string[] delimiterChars = { System.Environment.NewLine };
-            int kal = 0;
-            if (textBoxOrg_I.Text == "") { all += "ШАГ 3: Не заполнено поле наименование организации" + "\r\n"; } else { string[] words = (comboBoxSubuect.Text == "Сотрудники Росреестра и его территориальных органов" ? global::ReqestGen.Resources.Resource1.UR_Org : global::ReqestGen.Resources.Resource1.F_Org).Split(delimiterChars, System.StringSplitOptions.RemoveEmptyEntries); foreach (string s in words) { if (textBoxOrg_I.Text == s) { kal++; } }; if (kal == 0) { all += "ШАГ 3: Наименование организации указано не верно" + "\r\n"; } }
+            int matchCount = 0;
+            if (textBoxOrg_I.Text == "") { all += "ШАГ 3: Не заполнено поле наименование организации" + "\r\n"; } else { string[] words = (comboBoxSubuect.Text == "Сотрудники Росреестра и его территориальных органов" ? global::ReqestGen.Resources.Resource1.UR_Org : global::ReqestGen.Resources.Resource1.F_Org).Split(delimiterChars, System.StringSplitOptions.RemoveEmptyEntries); foreach (string s in words) { if (textBoxOrg_I.Text == s) { matchCount++; } }; if (matchCount == 0) { all += "ШАГ 3: Наименование организации указано не верно" + "\r\n"; } }
             if (textBoxPostDir_I.Text == "" || !check_char(textBoxPostDir_I.Text, "Ая09I.")) { all += "ШАГ 3:Не заполнено или некорректно поле должность руководителя" + "\r\n"; }
             if (textBoxPostDir_V.Text == "" || !check_char(textBoxPostDir_V.Text, "Ая09I.")) { all += "ШАГ 3:Не заполнено или некорректно поле должность руководителя" + "\r\n"; }
             if (textBoxFIO_Dir_I.Text == "" || !check_char(textBoxFIO_Dir_I.Text, "Ая09")) { all += "ШАГ 3:Не заполнено или некорректно поле ФИО руководителя" + "\r\n"; }
@@ -1279,14 +1279,14 @@ namespace ReqestGen
         }
         private bool check_char(string text, string check)
         {
-            var a = true;
+            var valid = true;
             if (check == "Ая09")
             {
                 for (int i = 0; i < text.Length; i++)
                 {
                     char ch = text[i];
                     if ((ch >= 1040 && ch <= 1103) || (ch >= '0' && ch <= '9') || ch == '№' || ch == '\b' || ch == 'Ё' || ch == 'ё' || ch == '-' || ch == ' ' || Convert.ToInt32(ch) == 1) { }
-                    else { a = false; }
+                    else { valid = false; }
 
                 }
             }
@@ -1296,7 +1296,7 @@ namespace ReqestGen
                 {
                     char ch = text[i];
                     if ((ch >= 1040 && ch <= 1103) || (ch >= '0' && ch <= '9') || ch == ',' || ch == '.' || ch == '(' || ch == ')' || ch == '\b' || ch == '№' || ch == 'Ё' || ch == 'ё' || ch == '-' || ch == ' ' || Convert.ToInt32(ch) == 1) { }
-                    else { a = false; }
+                    else { valid = false; }
 
                 }
             }
@@ -1306,13 +1306,13 @@ namespace ReqestGen
                 {
                     char ch = text[i];
                     if ((ch >= 1040 && ch <= 1103) || (ch >= '0' && ch <= '9') || ch == '.' || ch == 'I' || ch == '\b' || ch == 'Ё' || ch == 'ё' || ch == '-' || ch == ' ' || Convert.ToInt32(ch) == 1) { }
-                    else { a = false; }
+                    else { valid = false; }
 
                 }
             }
 
 
-            return a;
+            return valid;
         }
         private bool Check_Step_4()
         {
@@ -1354,7 +1354,7 @@ namespace ReqestGen
                 return;
             }
             string[] sub = textBoxFIO_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            string fio = "", fio1 = "", fio2 = "";
+            string surname = "", givenNames = "", initials = "";
             string datetoday = DateTime.Now.ToString("yyyyMMdd");
             NormalizeOrg();
             NormalizeZayv();
@@ -1362,17 +1362,17 @@ namespace ReqestGen
             {
                 if (i == 0)
                 {
-                    fio = sub[i];
+                    surname = sub[i];
                 }
                 else
                 {
-                    fio1 = fio1 + sub[i] + " ";
-                    fio2 = fio2 + sub[i][0];
+                    givenNames = givenNames + sub[i] + " ";
+                    initials = initials + sub[i][0];
                 }
             }
             using (SaveFileDialog sfd = new SaveFileDialog())
             {
-                sfd.FileName = fio + fio2 + datetoday;
+                sfd.FileName = surname + initials + datetoday;
                 sfd.Filter = "out data (*.xml)|*.xml|All files (*.*)|*.*";
                 sfd.DefaultExt = "p10";
                 if (sfd.ShowDialog() == DialogResult.OK)
@@ -1384,7 +1384,7 @@ namespace ReqestGen
                     System.Xml.XmlNode person; System.Xml.XmlAttribute personName;
                     System.Xml.XmlNode tmp;
 
-                    for (int index = 1, kal = 0; kal < index; kal++)
+                    for (int count = 1, i = 0; i < count; i++)
                     {
                         person = xDoc.CreateElement("person"); xDoc.DocumentElement.AppendChild(person);
                         personName = xDoc.CreateAttribute("name"); personName.Value = textBoxFIO_I.Text; person.Attributes.Append(personName);
@@ -1564,17 +1564,17 @@ namespace ReqestGen
 
             NormalizeOrg();
             NormalizeZayv(); string[] sub = textBoxFIO_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            string fio = "", fio1 = "", fio2 = "";
+            string surname = "", givenNames = "", initials = "";
             for (int i = 0; i < sub.Length; i++)
             {
                 if (i == 0)
                 {
-                    fio = sub[i];
+                    surname = sub[i];
                 }
                 else
                 {
-                    fio1 = fio1 + sub[i] + " ";
-                    fio2 = fio2 + sub[i][0];
+                    givenNames = givenNames + sub[i] + " ";
+                    initials = initials + sub[i][0];
                 }
             }
 
@@ -1592,13 +1592,13 @@ namespace ReqestGen
             var renderer = new MigraDocCore.Rendering.PdfDocumentRenderer(true);
             renderer.Document = doc;
             renderer.RenderDocument();
-            renderer.PdfDocument.Save(System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + fio + fio2 + ".pdf");
+            renderer.PdfDocument.Save(System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + surname + initials + ".pdf");
             if (show)
             {
                 // Mono не открывает документ по одному пути к файлу: там программу просмотра запускает xdg-open.
-                if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("xdg-open", "\"" + System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + fio + fio2 + ".pdf\"");
+                if (Environment.OSVersion.Platform == PlatformID.Unix) System.Diagnostics.Process.Start("xdg-open", "\"" + System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + surname + initials + ".pdf\"");
                 else
-                    System.Diagnostics.Process.Start(System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + fio + fio2 + ".pdf");
+                    System.Diagnostics.Process.Start(System.AppDomain.CurrentDomain.BaseDirectory + "Документы_" + surname + initials + ".pdf");
             }
         }
 

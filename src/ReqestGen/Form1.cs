@@ -631,7 +631,7 @@ namespace ReqestGen
         /// quotes are doubled so a name like Org "X" stays one RDN value. S, INN, OGRN and SNILS go
         /// in unquoted, so they must not contain commas or quotes.
         /// </summary>
-        private string CompareString(string LastName, string OtherName)
+        private string MakeSubjectDN(string LastName, string OtherName)
         {
             //Общие поля
             string strOut = "SN=\"" + LastName.Replace("\"", "\"\"") + "\",";
@@ -817,17 +817,17 @@ namespace ReqestGen
                 // Dividing by 10.0 and flooring after % 11 gives the first 12 digits mod 11. The
                 // dropped last digit only adds a fraction below 1. A remainder of 10 means check
                 // digit 0.
-                int tempOsnSub = (int)Math.Floor(OGRNlong / 10.0 % 11);
-                int tempResult = -1;
-                if (tempOsnSub == 10)
+                int remainder = (int)Math.Floor(OGRNlong / 10.0 % 11);
+                int checkDigit = -1;
+                if (remainder == 10)
                 {
-                    tempResult = 0;
+                    checkDigit = 0;
                 }
                 else
                 {
-                    tempResult = tempOsnSub;
+                    checkDigit = remainder;
                 }
-                if (((int.Parse(OGRNstring.Substring(12, 1)) == tempResult)))
+                if (((int.Parse(OGRNstring.Substring(12, 1)) == checkDigit)))
                 {
                     return (true);
                 }
@@ -840,9 +840,9 @@ namespace ReqestGen
             {
                 // 15-digit form: the first 14 digits are taken mod 13, and the last digit of that
                 // remainder is the check digit. Example: remainder 12 gives check digit 2.
-                int tempSubOsn = (int)Math.Floor(OGRNlong / 10.0 % 13);
-                int tempResult = tempSubOsn % 10;
-                if (((int.Parse(OGRNstring.Substring(14, 1)) == tempResult)))
+                int remainder = (int)Math.Floor(OGRNlong / 10.0 % 13);
+                int checkDigit = remainder % 10;
+                if (((int.Parse(OGRNstring.Substring(14, 1)) == checkDigit)))
                 {
                     return (true);
                 }
@@ -920,8 +920,8 @@ namespace ReqestGen
             ///////////////////////////////////////////////////
             /// Т.к. длина INN в сертификате должна быть = 12, а не 10 цифр, дополняем нулями слева
             ////////////////////////////////////////////////
-            int eto_kolvo_znachu = 12 - maskedTextBoxINN.Text.Length;
-            for (int i = 0; i < eto_kolvo_znachu; i++)
+            int missingDigits = 12 - maskedTextBoxINN.Text.Length;
+            for (int i = 0; i < missingDigits; i++)
             {
                 maskedTextBoxINN.Text = "0" + maskedTextBoxINN.Text;
             }
@@ -1128,34 +1128,34 @@ namespace ReqestGen
             // Each later word adds its first letter to the initials, for example "Иванов Иван
             // Иванович" gives "ИИ".
             string[] FIO = textBoxFIO_I.Text.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
-            string FIO_sur = "";
-            string FIO_i = "";
-            string FIO_o = "";
+            string surname = "";
+            string givenNames = "";
+            string initials = "";
             string pkcs10 = "";
             NormalizeZayv();
             NormalizeOrg();
             for (int i = 0; i < FIO.Length; i++)
             {
-                if (i == 0) FIO_sur = FIO[i];
+                if (i == 0) surname = FIO[i];
                 else
                 {
-                    FIO_i = FIO_i + FIO[i] + " ";
-                    FIO_o = FIO_o + FIO[i][0];
+                    givenNames = givenNames + FIO[i] + " ";
+                    initials = initials + FIO[i][0];
                 }
 
             }
-            FIO_i = FIO_i.Trim();
-            string DN = CompareString(FIO_sur, FIO_i);
+            givenNames = givenNames.Trim();
+            string DN = MakeSubjectDN(surname, givenNames);
 
             OperatingSystem OSInfo = System.Environment.OSVersion;
             // Major version 6 selects CertEnroll. Any other version uses XEnroll.
             if (OSInfo.Version.Major == 6)
             {
-                pkcs10 = MakeRequest_7(DN, FIO_sur, FIO_o);
+                pkcs10 = MakeRequest_7(DN, surname, initials);
             }
             else
             {
-                pkcs10 = MakeRequest_XP(DN, FIO_sur, FIO_o);
+                pkcs10 = MakeRequest_XP(DN, surname, initials);
             }
             if (pkcs10 == "") return;
 
@@ -1163,7 +1163,7 @@ namespace ReqestGen
             {
                 // The batch file is named surname plus initials with no date, so a later row for
                 // the same person overwrites it.
-                System.IO.File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + FIO_sur + FIO_o + ".req", pkcs10);
+                System.IO.File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + surname + initials + ".req", pkcs10);
             }
             else
             {
@@ -1172,7 +1172,7 @@ namespace ReqestGen
                 // gets ".req" instead.
                 using (SaveFileDialog saveFileDialog = new SaveFileDialog())
                 {
-                    saveFileDialog.FileName = FIO_sur + FIO_o + Day;
+                    saveFileDialog.FileName = surname + initials + Day;
                     saveFileDialog.Filter = "request (*.req)|*.req|All files (*.*)|*.*";
                     saveFileDialog.DefaultExt = ".req";
                     if (saveFileDialog.ShowDialog() == DialogResult.OK)

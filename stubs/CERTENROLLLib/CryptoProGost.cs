@@ -1,6 +1,6 @@
 // Stand-in for the CryptoPro GOST R 34.10-2001 CSP that Windows CertEnroll and XEnroll use: the
 // work both stand-ins share, done with BouncyCastle. It makes the key pair, reads the subject
-// string that Form1.CompareString writes and builds the signed PKCS#10 request.
+// string that Form1.MakeSubjectDN writes and builds the signed PKCS#10 request.
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -63,7 +63,7 @@ namespace ReqestGen.Tests
         public void MakeRequestXP_GivesAVerifiedRequestWithThePurposes()
         {
             Form1 form = FormDriver.ValidForm();
-            string dn = (string)form.Call("CompareString", "Иванов", "Иван Иванович");
+            string dn = (string)form.Call("MakeSubjectDN", "Иванов", "Иван Иванович");
             X509Extensions extensions = ReadBack((string)form.Call("MakeRequest_XP", dn, "Иванов", "ИИ"));
             Assert.Equal(new[] { "1.3.6.1.5.5.7.3.4", "1.2.643.5.1.24.2.1.2" }.Concat(FixedUsages), Usages(extensions));
         }
